@@ -1,0 +1,14 @@
+namespace zenraLix.Folio.ViewModels.Enums
+{
+    public enum Cvv2ResultCode
+    {
+        Empty,
+        M,
+        N,
+        P,
+        S,
+        U,
+        E,
+        X
+    }
+}

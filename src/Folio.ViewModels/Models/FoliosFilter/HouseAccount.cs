@@ -1,0 +1,7 @@
+namespace zenraLix.Folio.ViewModels.Models.FoliosFilter
+{
+    public class HouseAccount : PaymentMethod
+    {
+        public int AccountId { get; set; }
+    }
+}

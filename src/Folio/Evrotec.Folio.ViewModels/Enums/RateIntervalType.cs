@@ -1,0 +1,9 @@
+namespace zenraLix.Folio.ViewModels.Enums
+{
+    public enum RateIntervalType
+    {
+        Monthly = 0,
+        Nightly,
+        Interval
+    }
+}

@@ -1,0 +1,8 @@
+namespace zenraLix.Folio.ViewModels.Enums
+{
+    public enum TaxItemType
+    {
+        Tax = 0,
+        Fee = 1
+    }
+}

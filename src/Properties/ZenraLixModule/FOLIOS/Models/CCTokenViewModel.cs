@@ -1,0 +1,7 @@
+namespace zenraLix.Folio.ViewModels.Models
+{
+    public class CCTokenViewModel
+    {
+        public string CCToken { get; set; }
+    }
+}

@@ -1,0 +1,9 @@
+using System;
+
+namespace zenraLix.Folio.ViewModels.Models
+{
+    public class LongStayTaxExemption : TaxExemption
+    {
+        public DateTime? FromDateEffective { get; set; }
+    }
+}

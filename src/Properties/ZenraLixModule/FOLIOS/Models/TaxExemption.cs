@@ -1,0 +1,7 @@
+namespace zenraLix.Folio.ViewModels.Models
+{
+    public class TaxExemption
+    {
+        public bool IsApplicable { get; set; }
+    }
+}

@@ -1,0 +1,9 @@
+namespace zenraLix.Folio.ViewModels.Models
+{
+
+    public class VatData
+    {
+        public decimal TotalVatAmount { get; set; }
+
+    }
+}
