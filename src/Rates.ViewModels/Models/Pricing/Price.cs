@@ -1,0 +1,7 @@
+namespace zenraLix.Rates.ViewModels.Models.Pricing
+{
+    public class Price
+    {
+        public decimal Amount { get; set; }
+    }
+}

@@ -1,0 +1,6 @@
+namespace zenraLix.Rates.ViewModels.Models.Pricing
+{
+    public class RoomCharge : Price
+    {
+    }
+}
