@@ -15,8 +15,8 @@ namespace zenraLix.Folio.ViewModels.Example
             var folio = new FoliosViewModel { Id = 12, BookingId = 501, Name = "Guest folio" };
             folio.Items = new[]
             {
-                new FolioItemResponseViewModel { FolioId = 12, Description = "Room 204", Amount = 150, Tax = 18 },
-                new FolioItemResponseViewModel { FolioId = 12, Description = "Minibar", Amount = 9.75, Tax = 1.17 }
+                new FolioItemResponseViewModel { FolioId = folio.Id, Description = "Room 204", Amount = 150, Tax = 18 },
+                new FolioItemResponseViewModel { FolioId = folio.Id, Description = "Minibar", Amount = 9.75, Tax = 1.17 }
             };
             Console.WriteLine($"Folio {folio.Id} ({folio.Name}):");
             foreach (var item in folio.Items)
