@@ -1,4 +1,5 @@
 using zenraLix.Folio.ViewModels.Enums;
+using zenraLix.Folio.ViewModels.Models;
 using zenraLix.Folio.ViewModels.Models.FoliosFilter;
 using zenraLix.Folio.ViewModels.Models.Pricing;
 using zenraLix.Rates.ViewModels.Models.Pricing;
@@ -61,10 +62,16 @@ namespace zenraLix.Folio.ViewModels.Tests
                         },
                         RoomCharges = new[] { new RoomCharge { Amount = 120m }, new RoomCharge { Amount = 135.5m } },
                         Packages = new[] { new Package { Amount = 45m } },
-                        Incidentals = new[] { new Incidental { Amount = 9.75m, DateEffective = new DateTime(2026, 12, 3), Description = "Minibar" } }
+                        Incidentals = new[] { new Incidental { Amount = 9.75m, DateEffective = new DateTime(2026, 12, 3), Description = "Minibar" } },
+                        TaxExemptionOptions = new TaxExemptionOptions { ReservationOptions = new ReservationTaxExemptionOptions(), AccountOptions = new AccountTaxExemptionOptions() }
                     }
                 }
             };
+            var exemptions = request.ReservationCharges.Single().TaxExemptionOptions;
+            exemptions.ReservationOptions.ReservationTaxExemption.IsApplicable = true;
+            exemptions.ReservationOptions.AccountTaxExemption.AccountId = 42;
+            exemptions.ReservationOptions.LongStayTaxExemption.FromDateEffective = new DateTime(2026, 12, 3);
+            exemptions.AccountOptions.TaxExemption.IsApplicable = true;
 
             var read = JsonSerializer.Deserialize<Charges>(JsonSerializer.Serialize(request));
             var charges = read.ReservationCharges.Single();
@@ -81,6 +88,24 @@ namespace zenraLix.Folio.ViewModels.Tests
             Assert.Equal(9.75m, incidental.Amount);
             Assert.Equal(new DateTime(2026, 12, 3), incidental.DateEffective);
             Assert.Equal("Minibar", incidental.Description);
+            var readExemptions = charges.TaxExemptionOptions;
+            Assert.True(readExemptions.ReservationOptions.ReservationTaxExemption.IsApplicable);
+            Assert.Equal(42, readExemptions.ReservationOptions.AccountTaxExemption.AccountId);
+            Assert.Equal(new DateTime(2026, 12, 3), readExemptions.ReservationOptions.LongStayTaxExemption.FromDateEffective);
+            Assert.True(readExemptions.AccountOptions.TaxExemption.IsApplicable);
+        }
+
+        [Fact]
+        public void TaxCalculationContextKeepsExemptionsThroughJson()
+        {
+            var context = new FolioContext { Reservation = new ReservationContext(), Account = new AccountContext() };
+            context.Reservation.TaxExemptionOptions.ReservationTaxExemption.IsApplicable = true;
+            context.Account.TaxExemptionOptions.TaxExemption.IsApplicable = true;
+
+            var read = JsonSerializer.Deserialize<FolioContext>(JsonSerializer.Serialize(context));
+
+            Assert.True(read.Reservation.TaxExemptionOptions.ReservationTaxExemption.IsApplicable);
+            Assert.True(read.Account.TaxExemptionOptions.TaxExemption.IsApplicable);
         }
     }
 }

@@ -10,6 +10,6 @@ namespace zenraLix.Folio.ViewModels.Models
         }
         public AccountType AccountType { get; set; }
         public bool IsBlockFolioIncidental { get; set; }
-        public AccountTaxExemptionOptions TaxExemptionOptions { get; }
+        public AccountTaxExemptionOptions TaxExemptionOptions { get; set; }
     }
 }

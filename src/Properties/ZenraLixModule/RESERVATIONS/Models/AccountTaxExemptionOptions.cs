@@ -7,6 +7,6 @@ namespace zenraLix.Folio.ViewModels.Models
             TaxExemption = new TaxExemption();
         }
 
-        public TaxExemption TaxExemption { get; }
+        public TaxExemption TaxExemption { get; set; }
     }
 }

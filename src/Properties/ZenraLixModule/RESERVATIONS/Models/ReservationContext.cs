@@ -22,7 +22,7 @@ namespace zenraLix.Folio.ViewModels.Models
         public int NumberOfChildren { get; set; }
         public IEnumerable<AssignedRoom> AssignedRooms { get; set; }
         public RecalculateOption RecalculateOption { get; set; }
-        public ReservationTaxExemptionOptions TaxExemptionOptions { get; }
+        public ReservationTaxExemptionOptions TaxExemptionOptions { get; set; }
         public bool IsFromGroupBlock { get; set; }
         public Range<DateTime> CurrentStay { get; set; }
     }

@@ -9,8 +9,8 @@ namespace zenraLix.Folio.ViewModels.Models
             LongStayTaxExemption = new LongStayTaxExemption();
         }
 
-        public TaxExemption ReservationTaxExemption { get; }
-        public AccountTaxExemption AccountTaxExemption { get; }
-        public LongStayTaxExemption LongStayTaxExemption { get; }
+        public TaxExemption ReservationTaxExemption { get; set; }
+        public AccountTaxExemption AccountTaxExemption { get; set; }
+        public LongStayTaxExemption LongStayTaxExemption { get; set; }
     }
 }
