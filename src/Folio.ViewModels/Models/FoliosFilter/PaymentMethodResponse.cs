@@ -10,7 +10,7 @@ namespace zenraLix.Folio.ViewModels.Models.FoliosFilter
         }
         public int FolioId { get; set; }
 
-        public int ReferenceTypeId => 7;
+        public int ReferenceTypeId => (int)FolioItemReferenceType.Folio;
 
         public PaymentMethodType PaymentMethodType { get; set; }
 
